@@ -1189,6 +1189,17 @@ namespace WindowsFormsApplication1
             mysynthform.comboBox_lo_out_div.SelectedIndexChanged += new EventHandler(comboBox_lo_out_div_SelectedIndexChanged);
             mymainform.Toggle_low_power_mode.Click += new EventHandler(Toggle_low_power_mode_Click);
 
+            mymainform.device_menu_item_6601.Click += new EventHandler(device_menu_item_6601_Click);
+            mymainform.device_menu_item_6602.Click += new EventHandler(device_menu_item_6602_Click);
+            mymainform.device_menu_item_6603.Click += new EventHandler(device_menu_item_6603_Click);
+            mymainform.device_menu_item_6604.Click += new EventHandler(device_menu_item_6604_Click);
+            mymainform.device_menu_item_6701.Click += new EventHandler(device_menu_item_6701_Click);
+            mymainform.device_menu_item_6702.Click += new EventHandler(device_menu_item_6702_Click);
+            mymainform.device_menu_item_6703.Click += new EventHandler(device_menu_item_6703_Click);
+            mymainform.device_menu_item_6704.Click += new EventHandler(device_menu_item_6704_Click);
+            mymainform.device_menu_item_6655.Click += new EventHandler(device_menu_item_6655_Click);
+            myusbdevicelist.DeviceRemoved += new EventHandler(USB_Cable_Check);
+
             // With no USB devices found, the program exits before any form is shown.
             if (myusbdevicelist.Count == 0)
             {
@@ -1221,6 +1232,8 @@ namespace WindowsFormsApplication1
                 // The main form starts in the 6806 configuration until the user picks another
                 // part.
                 init_device("ADRF6806");
+                // The device dialog's OK button picks the part; closing the dialog keeps the 6806.
+                mydeviceform.ShowDialog();
                 Application.Run(mymainform);
             }
         }
