@@ -84,13 +84,13 @@ namespace WindowsFormsApplication1
         static int vco_bs_sel_spi = 32;//32-63
         
         static int scan_en = 0;
-        static int dmod_div_6806=1;
-        static int dmod_div_6806_mult=1;
+        static int dmod_div_6806=0;
+        static int dmod_div_6806_mult=2;
         static int low_power_mode_6806=0;
         static int ext_vco_en=1;
         static int mix_bias_en = 0;
         static int ext_lo_div_6806 = 1;
-        static int ext_lo_div_6806_mult = 1;
+        static int ext_lo_div_6806_mult = 4;
         static int spare = 0;
 
         static long r0_hex_val = 0, r1_hex_val = 0, r2_hex_val = 0, r3_hex_val = 0;
@@ -562,7 +562,7 @@ namespace WindowsFormsApplication1
             // 16 bits. The default 55 gives 55 * 1024 = 56320. vco_bs_sel_spi sits in bits 8-3 and
             // must stay within 0-63.
             buf1 = (UInt16)(vco_amp * Math.Pow(2, 10) 
-                + vco_bs_sw * Math.Pow(2, 9) 
+                + vco_bs_src * Math.Pow(2, 9) 
                 + vco_bs_sel_spi * Math.Pow(2,3));
 
             // Index bits map to register bits 16 higher. cp_en at Index bit 4 is register bit 20,
@@ -571,7 +571,7 @@ namespace WindowsFormsApplication1
                 + l3en * Math.Pow(2, 3) 
                 + lven * Math.Pow(2, 2) 
                 + vco_en * Math.Pow(2, 1) 
-                + vco_sw * Math.Pow(2, 0));
+                + vco_bs_sw * Math.Pow(2, 0));
             
             buf1 = (UInt16)(buf1 + 6);
 
@@ -643,9 +643,9 @@ namespace WindowsFormsApplication1
         {
             UInt16 buf1 = 0, val1 = 0;
 
-            // The phase-offset multiplier is placed at Value bits 15-12. Its fifth bit (16)
-            // therefore falls outside Value, even though calc_reg_4 shows it at register bit 16.
-            buf1 = (UInt16)((pfd_phs_off_mult
+            // Bits 3-0 of the phase-offset multiplier go to Value bits 15-12, and its bit 4 to
+            // Index bit 0, which is register bit 16 as calc_reg_4 shows it.
+            buf1 = (UInt16)(((pfd_phs_off_mult & 0xf)
                  * Math.Pow(2, 12))
                  + (cp_imult * Math.Pow(2, 10)) +
                 (cp_ctrl_src * Math.Pow(2, 9))
@@ -660,7 +660,8 @@ namespace WindowsFormsApplication1
             val1 = (UInt16)((ref_out_mux_sel * Math.Pow(2, 5))
                 + (ref_in_path * Math.Pow(2, 3))
                 + (cp_iref_src * Math.Pow(2, 2))
-                + (pfd_phs_off_pol * Math.Pow(2, 1)));
+                + (pfd_phs_off_pol * Math.Pow(2, 1))
+                + ((pfd_phs_off_mult & 0x10) / 0x10 * Math.Pow(2, 0)));
             
             buf1 = (UInt16)(buf1 + 4);
 
@@ -2435,7 +2436,7 @@ namespace WindowsFormsApplication1
                         pfd_freq = in_mult * ref_input_freq;
                         md = 1536;
                         vco_freq = 3880;
-                        lo_freq = vco_freq / 10;
+                        lo_freq = vco_freq / 2;
                         ch_st_sz = 25;
                         mix_bias_en = 0;
                         lo_out_min = 1050;
@@ -3438,6 +3439,7 @@ namespace WindowsFormsApplication1
                    case 0x9: mymainform.label_r7_4.Text = "0010"; mymainform.label_r7_5.Text = "01"; break;
                    case 0x5: mymainform.label_r7_4.Text = "0001"; mymainform.label_r7_5.Text = "01"; break;
                    case 0x1: mymainform.label_r7_4.Text = "0000"; mymainform.label_r7_5.Text = "01"; break;
+                   case 0x0: mymainform.label_r7_4.Text = "0000"; mymainform.label_r7_5.Text = "00"; break;
                }
 
                switch (ext_lo_div_6806)
@@ -3476,7 +3478,7 @@ namespace WindowsFormsApplication1
                mymainform.label_r7_1.Text,
                "0000",
                "0000",
-               mymainform.label_r7_1.Text,
+               mymainform.label_r7_4.Text,
                mymainform.label_r7_5.Text,
                mymainform.label_r7_6.Text,
                mymainform.label_r7_7.Text
@@ -3525,8 +3527,8 @@ namespace WindowsFormsApplication1
                 if (device == "ADRF6806")
                 {
                     // In the 6806 path the LO is multiplied by the selected main-divider ratio.
-                    // Example: LO 900, PFD 26 and ratio 1 give id = 34. The base modulus is
-                    // floor(26000 / 12.5) = 2080, and fd = 16 * 2080 / 26 = 1280.
+                    // Example: LO 900, PFD 26 and ratio 2 give id = 69. The base modulus is
+                    // floor(26000 / 25) = 1040, and fd = 6 * 1040 / 26 = 240.
                     id = (int)Math.Floor(lo_freq * dmod_div_6806_mult / pfd_freq);
                     base_mod_div = (int)Math.Floor((1000 * pfd_freq) / (ch_st_sz * dmod_div_6806_mult));
                     md = base_mod_div * (int)mysynthform.numericUpDown_bmd_sf.Value;
@@ -3534,8 +3536,8 @@ namespace WindowsFormsApplication1
                     fd = Math.Round(fd);
                     mysynthform.label_vco_freq.Text = string.Format("{0}", 2 * lo_freq * dmod_div_6806_mult);
                     // The LO is recomputed from the rounded id and fd, so the display shows the
-                    // frequency that can actually be reached. Example: 26 * 34 + 26 * 1280 / 2080
-                    // = 900.
+                    // frequency that can actually be reached. Example: 26 * 69 / 2 + 26 * 240 /
+                    // (1040 * 2) = 900.
                     lo_freq = pfd_freq * id * 1 / dmod_div_6806_mult + pfd_freq * fd / (md * dmod_div_6806_mult);
 
                 }

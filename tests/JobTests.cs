@@ -12,8 +12,8 @@ namespace WindowsFormsApplication1.Tests
             using (ProgramRun run = new ProgramRun())
             {
                 run.WaitForDialog();
-                // 6806: LO 900, PFD 26, step 12.5 kHz.
-                Assert.Equal(new[] { "000110", "000101", "002802", "60000b", "0a6784", "000085", "1e6106", "000057" }, run.Words());
+                // 6806: LO 900 MHz, PFD 26 MHz, step 12.5 kHz, main divider 2: INT 69, MOD 1040, FRAC 240.
+                Assert.Equal(new[] { "000228", "002081", "000782", "60000b", "0a6784", "000085", "1e6106", "000017" }, run.Words());
                 run.Ui(() => Program.mydeviceform.usb_button.PerformClick());
                 ProgramRun.WaitUntil(() => run.Ui(() => Program.mymainform.Visible && !Program.mydeviceform.Visible));
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -25,6 +26,7 @@ namespace WindowsFormsApplication1.Tests
             File.WriteAllText(DevicesFile, adapter ? "0456:7050\n" : "");
             Environment.SetEnvironmentVariable("CYUSB_DEVICES", DevicesFile);
             Console.SetOut(TextWriter.Synchronized(output));
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             // Program keeps its state in statics: start each run from their first values.
             typeof(Program).TypeInitializer.Invoke(null, null);
             Program.mydeviceform = null;
@@ -58,12 +60,18 @@ namespace WindowsFormsApplication1.Tests
             WaitUntil(() => Ui(() => Program.mydeviceform.Visible));
         }
 
-        /// <summary>Starts the program and takes the part checked in the device dialog.</summary>
-        public static ProgramRun Started()
+        /// <summary>
+        /// Starts the program and answers the device dialog: OK takes the part checked there (the
+        /// 6702), closing it keeps the 6806 set-up.
+        /// </summary>
+        public static ProgramRun Started(bool ok = true)
         {
             ProgramRun run = new ProgramRun();
             run.WaitForDialog();
-            run.Ui(() => Program.mydeviceform.usb_button.PerformClick());
+            if (ok)
+                run.Ui(() => Program.mydeviceform.usb_button.PerformClick());
+            else
+                run.Ui(() => Program.mydeviceform.Close());
             WaitUntil(() => run.Ui(() => Program.mymainform.Visible && !Program.mydeviceform.Visible));
             return run;
         }
