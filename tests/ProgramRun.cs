@@ -102,6 +102,13 @@ namespace WindowsFormsApplication1.Tests
                 .Select(l => l.Text).ToArray());
         }
 
+        /// <summary>The synth form's INT, FRAC, MOD and VCO.</summary>
+        public string[] Plan()
+        {
+            synth_form s = Program.mysynthform;
+            return Ui(() => new[] { s.label_int.Text, s.label_frac.Text, s.label_mod.Text, s.label_vco_freq.Text });
+        }
+
         /// <summary>The stand-in adapter's transfers so far, and forgets them.</summary>
         public string[] Transfers()
         {

@@ -59,5 +59,54 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Color.White, run.Ui(() => s.textBox_LO_freq.BackColor));
             }
         }
+        [Fact]
+        public void Register_3_packs_the_17_bit_dither_restart_and_writes_it_split_at_bit_13()
+        {
+            using (ProgramRun run = ProgramRun.Started(ok: false))
+            {
+                main_form m = Program.mymainform;
+                // Dither on (bit 20), magnitude "7" = code 1 (bits 22-21), restart 0x1ffff (bits 19-3).
+                run.Ui(() => m.comboBox_dith_en.SelectedIndex = 0);
+                run.Ui(() => m.comboBox_dith_mag.SelectedIndex = 1);
+                run.Type(m.textBox_dith_restart, "131071");
+                Assert.Equal("3ffffb", run.Words()[3]);
+                run.Transfers();
+                run.Click(m.checkBox_r3);
+                Assert.Equal(new[] { "CyUSB XferData ReqType=0x40 ReqCode=0xDD Value=0xFFFB Index=0x003F" }, run.Transfers());
+            }
+        }
+
+        [Fact]
+        public void The_66xx_plan_scales_the_LO_by_the_pre_divider()
+        {
+            using (ProgramRun run = ProgramRun.Started())
+            {
+                synth_form s = Program.mysynthform;
+                run.Ui(() => Program.mymainform.device_menu_item_6655.PerformClick());
+                run.Click(Program.mymainform.label_vco_frequency_display);
+                // Divide by 3: VCO 1940 * 3 = 5820, 5820 / 2 = 2910 = 75 * 38.4 + 30, MOD 38400 / (25 * 1.5).
+                run.Click(s.radioButton_div3);
+                Assert.Equal(new[] { "75", "800", "1024", "5820" }, run.Plan());
+                Assert.Equal("1,940.000", run.Ui(() => s.textBox_LO_freq.Text));
+            }
+        }
+
+        [Fact]
+        public void The_6806_plan_follows_its_main_and_LO_output_dividers()
+        {
+            using (ProgramRun run = ProgramRun.Started(ok: false))
+            {
+                synth_form s = Program.mysynthform;
+                run.Click(Program.mymainform.label_vco_frequency_display);
+                // div by 4: VCO 2 * 900 * 4 = 7200, 3600 = 138 * 26 + 12, MOD 26000 / 50 = 520.
+                run.Ui(() => s.comboBox_6806_main_divider.SelectedIndex = 1);
+                Assert.Equal(new[] { "138", "240", "520", "7200" }, run.Plan());
+                // LO output div by 6 (code 2) with the driver on: the pin carries 900 * 2 * 4 / 6.
+                run.Ui(() => s.comboBox_lo_out_div.SelectedIndex = 1);
+                run.Click(s.check_lo_out_enabled);
+                Assert.Equal("1,200.000", run.Ui(() => s.textBox_ext_lo_freq.Text));
+                Assert.Equal("000067", run.Words()[7]);
+            }
+        }
     }
 }
