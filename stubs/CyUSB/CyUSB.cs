@@ -77,7 +77,7 @@ namespace CyUSB
         internal readonly int ProductID;
         public CyControlEndPoint ControlEndPt = new CyControlEndPoint();
 
-        public CyFX2Device(int vid, int pid)
+        internal CyFX2Device(int vid, int pid)
         {
             VendorID = vid;
             ProductID = pid;
