@@ -31,6 +31,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.True(run.Ended(10000));
             }
         }
+
         [Fact]
         public void J2_a_part_picked_in_the_dialog_or_the_Device_menu_sets_up_that_part()
         {

@@ -59,6 +59,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Color.White, run.Ui(() => s.textBox_LO_freq.BackColor));
             }
         }
+
         [Fact]
         public void Register_3_packs_the_17_bit_dither_restart_and_writes_it_split_at_bit_13()
         {
