@@ -3197,9 +3197,7 @@ namespace WindowsFormsApplication1
                 else
                     mymainform.label_r5_5.Text = "1";
 
-                // For 6655, bit 7 carries the mixer bias instead of lo_div2. Bit 4 then gets the
-                // inverted lo_div1 appended, so this label grows longer than four characters when
-                // this branch runs.
+                // For 6655, bit 7 carries the mixer bias instead of lo_div2.
                 if (device == "ADRF6655")
                 {
                     if (mod_bias_en == 0)
@@ -3219,15 +3217,6 @@ namespace WindowsFormsApplication1
                 }
                 else
                     mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
-                if (device == "ADRF6655")
-                {
-                    if (lo_div1 == 1)
-                    {
-                        mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "0";
-                    }
-                    else
-                        mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
-                }
                 if (ext_lo_en == 0)
                 {
                     mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "0";

@@ -57,6 +57,11 @@ namespace WindowsFormsApplication1.Tests
                 run.Ui(() => Program.mymainform.device_menu_item_6655.PerformClick());
                 Assert.Equal("1,940.000", run.Ui(() => s.textBox_LO_freq.Text));
                 Assert.Equal(Color.White, run.Ui(() => s.textBox_LO_freq.BackColor));
+                // 6655 register 5: mixer bias (bit 7), PLL (6) and lo_div1 (5) on, address 5.
+                Assert.Equal("0000e5", run.Words()[5]);
+                run.Transfers();
+                run.Click(Program.mymainform.checkBox_r5);
+                Assert.Equal(new[] { "CyUSB XferData ReqType=0x40 ReqCode=0xDD Value=0x00E5 Index=0x0000" }, run.Transfers());
             }
         }
 
