@@ -593,7 +593,7 @@ namespace WindowsFormsApplication1
                 buf1 = (UInt16)(cap_dac_iip3 * Math.Pow(2, 8)
                     + mod_bias_en * Math.Pow(2, 7)
                     + pll_en * Math.Pow(2, 6)
-                    + lo_div1 * Math.Pow(2, 5)
+                    + Math.Min(lo_div1, 1) * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4)
                     + lo_out_drv_en * Math.Pow(2, 3));
 
@@ -1645,7 +1645,7 @@ namespace WindowsFormsApplication1
             mysynthform.label_pre_lo_divide.Text = "Divide by 3";
             lo_div2 = 0;
             // Divide by 3 uses lo_div1 = 2, so (1+lo_div1)(1+lo_div2) = 3 in the synth formulas.
-            // Bit 5 of register 5 is still set from lo_div1 * 2^5 plus its carry.
+            // Register 5 sets bit 5 for any nonzero lo_div1, as it shows it.
             lo_div1 = 2;
             mysynthform.label_reg5_update.BackColor = Color.Orange;
             mysynthform_Redraw(null, null);

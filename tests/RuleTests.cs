@@ -94,6 +94,10 @@ namespace WindowsFormsApplication1.Tests
                 run.Click(s.radioButton_div3);
                 Assert.Equal(new[] { "75", "800", "1024", "5820" }, run.Plan());
                 Assert.Equal("1,940.000", run.Ui(() => s.textBox_LO_freq.Text));
+                // Register 5 keeps lo_div1 to its one bit 5: no carry into PLL (6) and mixer bias (7).
+                run.Transfers();
+                run.Click(Program.mymainform.checkBox_r5);
+                Assert.Equal(new[] { "CyUSB XferData ReqType=0x40 ReqCode=0xDD Value=0x00E5 Index=0x0000" }, run.Transfers());
             }
         }
 
