@@ -3408,6 +3408,9 @@ namespace WindowsFormsApplication1
        static void calc_reg_7()
        {
            //(dmod_div, ext_lo_div, ext_vco_en, mix_bias_en) 4
+           // Bits 11-4 hold the 6806's divider codes only. The other parts write them clear.
+           mymainform.label_r7_4.Text = "0000";
+           mymainform.label_r7_5.Text = "0000";
            if (device == "ADRF6806")
            {
                mymainform.label_r7_1.Text = "0000";

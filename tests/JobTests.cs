@@ -41,12 +41,12 @@ namespace WindowsFormsApplication1.Tests
                 // The dialog's checked part, the 6702: LO 1940 MHz at PFD 38.4: INT 50, MOD 1536, FRAC 800.
                 Assert.Equal("DortaTor ADRF6x0x Software v5.0.0 - ADRF6702 TxMod 1550-2150MHz", run.Ui(() => m.Text));
                 Assert.Equal("1940 MHz", run.Ui(() => m.label_LO_frequency_display.Text));
-                Assert.Equal(new[] { "000190", "003001", "001902", "60000b", "0a6784", "0000e5", "1e6106", "000017" }, run.Words());
+                Assert.Equal(new[] { "000190", "003001", "001902", "60000b", "0a6784", "0000e5", "1e6106", "000007" }, run.Words());
                 // 6601: LO 900 MHz through the divide-by-4 pre-divider: INT 46, FRAC 1344.
                 run.Ui(() => m.device_menu_item_6601.PerformClick());
                 Assert.Equal("DortaTor ADRF6x0x Software v5.0.0 - ADRF6601 TOR 750-1160MHz", run.Ui(() => m.Text));
                 Assert.Equal("900 MHz", run.Ui(() => m.label_LO_frequency_display.Text));
-                Assert.Equal(new[] { "000170", "003001", "002a02", "60000b", "0a6784", "0000e5", "1e6106", "000017" }, run.Words());
+                Assert.Equal(new[] { "000170", "003001", "002a02", "60000b", "0a6784", "0000e5", "1e6106", "000007" }, run.Words());
             }
         }
 
