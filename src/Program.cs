@@ -508,40 +508,40 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r7_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0; 
+            UInt16 value = 0, index = 0; 
 
             if (device == "ADRF6806")
             {
                 // For the 6806 branch, the main demod divider code starts at bit 6 and the
                 // external LO divider at bits 5-4. The code values are those picked in
                 // comboBox_6806_main_divider and comboBox_lo_out_div.
-                buf1 = (UInt16)(dmod_div_6806 * Math.Pow(2, 6) 
+                value = (UInt16)(dmod_div_6806 * Math.Pow(2, 6) 
                     + ext_lo_div_6806 * Math.Pow(2, 4) 
                     + spare * Math.Pow(2, 3));
                     
 
-                val1 = (UInt16)(scan_en * Math.Pow(2, 8));
+                index = (UInt16)(scan_en * Math.Pow(2, 8));
             }
             else if (device.Contains("ADRF67"))
             {
-                buf1 = (UInt16)(spare * Math.Pow(2, 3));
+                value = (UInt16)(spare * Math.Pow(2, 3));
 
-                val1 = (UInt16)(scan_en * Math.Pow(2, 8) 
+                index = (UInt16)(scan_en * Math.Pow(2, 8) 
                     + ext_vco_en * Math.Pow(2, 7));
             }
             else if (device.Contains("ADRF66"))
             {
-                buf1 = (UInt16)(spare * Math.Pow(2, 3));
-                val1 = (UInt16)(scan_en * Math.Pow(2, 8) 
+                value = (UInt16)(spare * Math.Pow(2, 3));
+                index = (UInt16)(scan_en * Math.Pow(2, 8) 
                     + ext_vco_en * Math.Pow(2, 7) 
                     + mix_bias_en * Math.Pow(2, 6));
             }
-            buf1 = (UInt16)(buf1 + 7);
+            value = (UInt16)(value + 7);
             // Every register write splits the 24-bit word in two. Value carries bits 15-0, with
             // the register address in bits 2-0. Index carries bits 23-16 shifted down by 16. Here
             // scan_en at Index bit 8 is register bit 24.
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -556,27 +556,27 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r6_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0;
+            UInt16 value = 0, index = 0;
 
             // vco_amp occupies Value bits 15-10, so it must stay within 0-63 for the sum to fit in
             // 16 bits. The default 55 gives 55 * 1024 = 56320. vco_bs_sel_spi sits in bits 8-3 and
             // must stay within 0-63.
-            buf1 = (UInt16)(vco_amp * Math.Pow(2, 10) 
+            value = (UInt16)(vco_amp * Math.Pow(2, 10) 
                 + vco_bs_src * Math.Pow(2, 9) 
                 + vco_bs_sel_spi * Math.Pow(2,3));
 
             // Index bits map to register bits 16 higher. cp_en at Index bit 4 is register bit 20,
             // which matches the "0001" written to label_r6_1 in calc_reg_6.
-            val1 = (UInt16)(cp_en * Math.Pow(2, 4) 
+            index = (UInt16)(cp_en * Math.Pow(2, 4) 
                 + l3en * Math.Pow(2, 3) 
                 + lven * Math.Pow(2, 2) 
                 + vco_en * Math.Pow(2, 1) 
                 + vco_bs_sw * Math.Pow(2, 0));
             
-            buf1 = (UInt16)(buf1 + 6);
+            value = (UInt16)(value + 6);
 
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -587,50 +587,50 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r5_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0;
+            UInt16 value = 0, index = 0;
             if (device.Contains("ADRF6655"))
             {
-                buf1 = (UInt16)(cap_dac_iip3 * Math.Pow(2, 8)
+                value = (UInt16)(cap_dac_iip3 * Math.Pow(2, 8)
                     + mod_bias_en * Math.Pow(2, 7)
                     + pll_en * Math.Pow(2, 6)
                     + Math.Min(lo_div1, 1) * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4)
                     + lo_out_drv_en * Math.Pow(2, 3));
 
-                val1 = 0;
+                index = 0;
             }
             else if (device.Contains("ADRF66"))
             {
-                buf1 = (UInt16)(cap_dac_iip3 * Math.Pow(2, 8)
+                value = (UInt16)(cap_dac_iip3 * Math.Pow(2, 8)
                     + lo_div2 * Math.Pow(2, 7)
                     + pll_en * Math.Pow(2, 6)
                     + lo_div1 * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4)
                     + lo_out_drv_en * Math.Pow(2, 3));
-                val1 = 0;
+                index = 0;
             }
             else if (device.Contains("ADRF67"))
             {
-                buf1 = (UInt16)(mod_bias_en * Math.Pow(2, 7)
+                value = (UInt16)(mod_bias_en * Math.Pow(2, 7)
                     + rf_out_en * Math.Pow(2, 6)
                     + out_lo_div2 * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4)
                     + lo_out_drv_en * Math.Pow(2, 3));
 
-                val1 = 0;
+                index = 0;
             }
             else if (device == "ADRF6806") {
-                buf1 = (UInt16)(mod_bias_en * Math.Pow(2, 7)
+                value = (UInt16)(mod_bias_en * Math.Pow(2, 7)
                     + low_power_mode_6806 * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4)
                     + lo_out_drv_en * Math.Pow(2, 3));
 
-                val1 = 0;
+                index = 0;
             }
 
-            buf1 = (UInt16)(buf1 + 5);
-	        mydevice.ControlEndPt.Value = buf1;
-	        mydevice.ControlEndPt.Index = val1;
+            value = (UInt16)(value + 5);
+	        mydevice.ControlEndPt.Value = value;
+	        mydevice.ControlEndPt.Index = index;
 
             
 	        xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -641,11 +641,11 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r4_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0;
+            UInt16 value = 0, index = 0;
 
             // Bits 3-0 of the phase-offset multiplier go to Value bits 15-12, and its bit 4 to
             // Index bit 0, which is register bit 16 as calc_reg_4 shows it.
-            buf1 = (UInt16)(((pfd_phs_off_mult & 0xf)
+            value = (UInt16)(((pfd_phs_off_mult & 0xf)
                  * Math.Pow(2, 12))
                  + (cp_imult * Math.Pow(2, 10)) +
                 (cp_ctrl_src * Math.Pow(2, 9))
@@ -657,16 +657,16 @@ namespace WindowsFormsApplication1
             // ref_out_mux_sel at Index bits 7-5 and ref_in_path at bits 4-3 are register bits
             // 23-21 and 20-19. These are the same positions calc_reg_4 writes into label_r4_1 and
             // label_r4_2.
-            val1 = (UInt16)((ref_out_mux_sel * Math.Pow(2, 5))
+            index = (UInt16)((ref_out_mux_sel * Math.Pow(2, 5))
                 + (ref_in_path * Math.Pow(2, 3))
                 + (cp_iref_src * Math.Pow(2, 2))
                 + (pfd_phs_off_pol * Math.Pow(2, 1))
                 + ((pfd_phs_off_mult & 0x10) / 0x10 * Math.Pow(2, 0)));
             
-            buf1 = (UInt16)(buf1 + 4);
+            value = (UInt16)(value + 4);
 
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -677,7 +677,7 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r3_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0;
+            UInt16 value = 0, index = 0;
             UInt32 ls3, ms3;
             
             // The 17-bit restart value is split across the transfer. Bits 12-0 go into Value above
@@ -686,18 +686,18 @@ namespace WindowsFormsApplication1
             ls3 = sdm_dither_restart_val & 0x1fff;
             ms3 = (sdm_dither_restart_val & 0x1E000) / 0x2000;
 
-            buf1 = (UInt16)(ls3 * Math.Pow(2, 3));
+            value = (UInt16)(ls3 * Math.Pow(2, 3));
 
             // In Index, dither magnitude at bits 6-5 and enable at bit 4 become register bits
             // 22-21 and 20. This matches the string built for label_r3_1.
-            val1 = (UInt16)(sdm_dith_mag * Math.Pow(2, 5)
+            index = (UInt16)(sdm_dith_mag * Math.Pow(2, 5)
                 + sdm_dith_en * Math.Pow(2, 4)
                 + ms3 * Math.Pow(2, 0));
 
-            buf1 = (UInt16)(buf1 + 3);
+            value = (UInt16)(value + 3);
 
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -709,15 +709,15 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r2_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0; ;
+            UInt16 value = 0, index = 0;
             // The fractional value is placed at bits 13-3 above address 2. It must be a whole
             // number from 0 to 2047 for the 16-bit Value to hold it.
-            buf1 = (UInt16)(fd * Math.Pow(2, 3));
+            value = (UInt16)(fd * Math.Pow(2, 3));
             
             
-            buf1 = (UInt16)(buf1 + 2);
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            value = (UInt16)(value + 2);
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -729,14 +729,14 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r1_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0; ;
+            UInt16 value = 0, index = 0;
             // The modulus occupies bits 13-3. Values above 2047 would spill past 16 bits, which is
             // why calc_synth checks md against md_max.
-            buf1 = (UInt16)(md * Math.Pow(2, 3));
-            buf1 = (UInt16)(buf1 + 1);
+            value = (UInt16)(md * Math.Pow(2, 3));
+            value = (UInt16)(value + 1);
 
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
             
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
@@ -748,13 +748,13 @@ namespace WindowsFormsApplication1
         }
         static void checkBox_r0_Click(object sender, EventArgs e)
         {
-            UInt16 buf1 = 0, val1 = 0;
+            UInt16 value = 0, index = 0;
             // Register 0 has address 000, so no address is added here. The word is div_mode at bit
             // 10 and the integer divider at bits 9-3. Example: id 56 gives Value 448.
-            buf1 = (UInt16)(div_mode * Math.Pow(2, 10) + id * Math.Pow(2, 3));
+            value = (UInt16)(div_mode * Math.Pow(2, 10) + id * Math.Pow(2, 3));
 
-            mydevice.ControlEndPt.Value = buf1;
-            mydevice.ControlEndPt.Index = val1;
+            mydevice.ControlEndPt.Value = value;
+            mydevice.ControlEndPt.Index = index;
 
 
             
