@@ -799,15 +799,15 @@ namespace WindowsFormsApplication1
         static void comboBox_anti_backlash_delay_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mymainform.comboBox_anti_backlash_delay.SelectedIndex == 0)
-                pfd_anti_bl_delay = (int)0x00;
+                pfd_anti_bl_delay = 0x00;
             else if (mymainform.comboBox_anti_backlash_delay.SelectedIndex == 1)
-                pfd_anti_bl_delay = (int)0x01;
+                pfd_anti_bl_delay = 0x01;
             // These independent ifs still pick exactly one code, because each tests a different
             // index.
             if (mymainform.comboBox_anti_backlash_delay.SelectedIndex == 2)
-                pfd_anti_bl_delay = (int)0x02;
+                pfd_anti_bl_delay = 0x02;
             if (mymainform.comboBox_anti_backlash_delay.SelectedIndex == 3)
-                pfd_anti_bl_delay = (int)0x03;
+                pfd_anti_bl_delay = 0x03;
             if (r4p0_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -820,10 +820,10 @@ namespace WindowsFormsApplication1
         {
             if (mymainform.comboBox_ref_path_edge.SelectedIndex == 0)
             {
-                ref_path_edge = (int)0x0;
+                ref_path_edge = 0x0;
             }
             else
-                ref_path_edge = (int)0x1;
+                ref_path_edge = 0x1;
             if (r4p0_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -836,10 +836,10 @@ namespace WindowsFormsApplication1
         {
             if (mymainform.comboBox_div_path_edge.SelectedIndex == 0)
             {
-                div_path_edge = (int)0x0;
+                div_path_edge = 0x0;
             }
             else
-                div_path_edge = (int)0x1;
+                div_path_edge = 0x1;
             if (r4p0_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -851,9 +851,9 @@ namespace WindowsFormsApplication1
         static void comboBox_cp_control_source_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mymainform.comboBox_cp_control_source.SelectedIndex == 0)
-                cp_ctrl_src = (int)0x0;
+                cp_ctrl_src = 0x0;
             else
-                cp_ctrl_src = (int)0x1;
+                cp_ctrl_src = 0x1;
             if (r4p0_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -866,7 +866,7 @@ namespace WindowsFormsApplication1
         {
             if (mymainform.comboBox_pfd_phase_offset_polarity.SelectedIndex == 0)
             {
-                pfd_phs_off_pol = (int)0x0;
+                pfd_phs_off_pol = 0x0;
                 // The displayed offset is multiplier * 22.5 / (current-multiplier index + 1)
                 // degrees. Example: 10 at x2 gives 112.5 degrees, and it is negative when the
                 // polarity is 0.
@@ -874,7 +874,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                pfd_phs_off_pol = (int)0x01;
+                pfd_phs_off_pol = 0x01;
                 mymainform.label_pfd_phase_offset_display.Text = String.Format("{0}", (double)mymainform.numericUpDown_pfd_phase_offset_mult.Value * 22.5 / (mymainform.comboBox_current_multiplier.SelectedIndex + 1)) + "°";
             }
             if (r4p0_initiated == true)
@@ -904,13 +904,13 @@ namespace WindowsFormsApplication1
         static void comboBox_cp_control_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mymainform.comboBox_cp_control.SelectedIndex == 0)
-                cp_ctrl = (int)0x0;
+                cp_ctrl = 0x0;
             else if (mymainform.comboBox_cp_control.SelectedIndex == 1)
-                cp_ctrl = (int)0x1;
+                cp_ctrl = 0x1;
             else if (mymainform.comboBox_cp_control.SelectedIndex == 2)
-                cp_ctrl = (int)0x2;
+                cp_ctrl = 0x2;
             else if (mymainform.comboBox_cp_control.SelectedIndex == 3)
-                cp_ctrl = (int)0x3;
+                cp_ctrl = 0x3;
             if (r4p0_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -952,13 +952,13 @@ namespace WindowsFormsApplication1
             // Combo index 0-3 maps directly onto the 2-bit current multiplier code. With the
             // internal reference, the current shown is 250 uA times (index + 1).
             if (mymainform.comboBox_current_multiplier.SelectedIndex == 0)
-                cp_imult = (int)0x0;
+                cp_imult = 0x0;
             else if (mymainform.comboBox_current_multiplier.SelectedIndex == 1)
-                cp_imult = (int)0x1;
+                cp_imult = 0x1;
             else if (mymainform.comboBox_current_multiplier.SelectedIndex == 2)
-                cp_imult = (int)0x2;
+                cp_imult = 0x2;
             else if (mymainform.comboBox_current_multiplier.SelectedIndex == 3)
-                cp_imult = (int)0x3;
+                cp_imult = 0x3;
             if (r4p1_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
@@ -970,9 +970,9 @@ namespace WindowsFormsApplication1
         static void comboBox_current_ref_source_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mymainform.comboBox_current_ref_source.SelectedIndex == 0)
-                cp_iref_src = (int)0x0;
+                cp_iref_src = 0x0;
             else
-                cp_iref_src = (int)0x1;
+                cp_iref_src = 0x1;
             if (r4p2_initiated == true)
             {
                 mymainform.checkBox_r4.BackColor = Color.Orange;
