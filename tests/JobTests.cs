@@ -6,11 +6,11 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    /// <summary>One test a job of shared/JOBS.md, each through Program.Main as it joins the forms.</summary>
+    /// <summary>One test a job of the program, each through Program.Main as it joins the forms.</summary>
     public class JobTests
     {
         [Fact]
-        public void J1_start_sets_up_the_6806_under_the_device_dialog_and_OK_shows_the_main_form()
+        public void Start_sets_up_the_6806_under_the_device_dialog_and_OK_shows_the_main_form()
         {
             using (ProgramRun run = new ProgramRun())
             {
@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J1_no_adapter_listed_shows_the_not_found_message_and_exits()
+        public void No_adapter_listed_shows_the_not_found_message_and_exits()
         {
             using (ProgramRun run = new ProgramRun(adapter: false))
             {
@@ -33,7 +33,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J2_a_part_picked_in_the_dialog_or_the_Device_menu_sets_up_that_part()
+        public void A_part_picked_in_the_dialog_or_the_Device_menu_sets_up_that_part()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -51,7 +51,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J3_the_synth_form_turns_LO_and_reference_path_into_INT_FRAC_and_MOD()
+        public void The_synth_form_turns_LO_and_reference_path_into_INT_FRAC_and_MOD()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -72,7 +72,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J4_channel_steps_move_the_LO_and_live_steps_write_all_registers()
+        public void Channel_steps_move_the_LO_and_live_steps_write_all_registers()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J5_LO_output_driver_and_external_LO_source_follow_on_both_forms()
+        public void LO_output_driver_and_external_LO_source_follow_on_both_forms()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -117,7 +117,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J6_register_fields_recompute_their_word_and_mark_it_stale()
+        public void Register_fields_recompute_their_word_and_mark_it_stale()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -142,7 +142,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J7_register_writes_send_the_shown_words_and_turn_blue()
+        public void Register_writes_send_the_shown_words_and_turn_blue()
         {
             using (ProgramRun run = ProgramRun.Started(ok: false))
             {
@@ -159,7 +159,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J8_the_adapter_unplugged_brings_the_not_found_message_and_the_exit()
+        public void The_adapter_unplugged_brings_the_not_found_message_and_the_exit()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
@@ -170,7 +170,7 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void J9_the_synth_form_closes_to_hidden_and_the_main_form_ends_the_program()
+        public void The_synth_form_closes_to_hidden_and_the_main_form_ends_the_program()
         {
             using (ProgramRun run = ProgramRun.Started())
             {
